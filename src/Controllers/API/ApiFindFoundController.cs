@@ -1,0 +1,93 @@
+using AssetMM.Models;
+using AssetMM.viewModel;
+using Microsoft.Ajax.Utilities;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Web.Http;
+
+namespace AssetMM.Controllers.API
+{
+    [RoutePrefix("FindFound")]
+    public class ApiFindFoundController : ApiController
+    {
+        [HttpGet]
+        [Route("GetSumLocation")]
+        public HttpResponseMessage GetSumLocation(string id)
+        {
+            List<AssetCountLine> AssetCountLines = new List<AssetCountLine>();
+            var AssetCountLinesViewModel = new List<AssetCountLineViewModel>();
+
+            using (Models.AssetMM context = new Models.AssetMM())
+            {
+                var AssetCountLineViewModel = new AssetCountLineViewModel();
+                AssetCountLines = context.AssetCountLines.Where(m => m.CountID == id).DistinctBy(m => m.CompanyID).ToList();
+                foreach (AssetCountLine line in AssetCountLines)
+                {
+                    AssetCountLineViewModel = ToViewModelCate(line);
+                    AssetCountLinesViewModel.Add(AssetCountLineViewModel);
+                }
+
+                var response = Request.CreateResponse<List<AssetCountLineViewModel>>(HttpStatusCode.OK, AssetCountLinesViewModel);
+                return response;
+            }
+        }
+
+        private AssetCountLineViewModel ToViewModelCate(AssetCountLine model)
+        {
+            var AssetCountLine = new AssetCountLineViewModel()
+            {
+                ID = model.ID,
+                CompanyID = model.CompanyID,
+                CountID = model.CountID,
+                CountUniqID = model.CountUniqID,
+                LineNum = model.LineNum,
+                ItemID = model.ItemID,
+                NameTH = model.NameTH,
+                ItemCate = model.ItemCate,
+                ItemType = model.ItemType,
+                IsUnderMaintenance = model.IsUnderMaintenance,
+                CurrentSysLocation = model.CurrentSysLocation,
+                FoundInCompany = model.FoundInCompany,
+                FoundInLocation = model.FoundInLocation,
+                CheckStatus = model.CheckStatus,
+                BeginQty = model.BeginQty,
+                FoundQty = model.FoundQty,
+                FoundDate = model.FoundDate,
+                FoundBy = model.FoundBy,
+                LotNo = model.LotNo,
+                SerialNo = model.SerialNo,
+                OwnerID = model.OwnerID,
+                OwnerName = model.OwnerName,
+                CostCenter = model.CostCenter,
+                Building = model.Building,
+                Floor = model.Floor,
+                Room = model.Room,
+                RefID = model.RefID,
+                VendorID = model.VendorID,
+                VendorName = model.VendorName,
+                Remark1 = model.Remark1,
+                Remark2 = model.Remark2,
+                CreatedBy = model.CreatedBy,
+                CreatedDate = model.CreatedDate,
+                ModifiedBy = model.ModifiedBy,
+                ModifiedDate = model.ModifiedDate,
+                IsLink = model.IsLink,
+                LinkDate = model.LinkDate,
+                LinkBy = model.LinkBy,
+                IsActive = model.IsActive
+            };
+
+            using (Models.AssetMM context = new Models.AssetMM())
+            {
+                AssetCountLine.Count = context.AssetCountLines.Where(m => m.CompanyID == model.CompanyID).Where(m => m.FoundInCompany == true).Count();
+            }
+                return AssetCountLine;
+        }
+        private IEnumerable<AssetCountLineViewModel> ToViewModelCate(IEnumerable<AssetCountLine> models)
+        {
+            return models != null ? models.Select(ToViewModelCate) : Enumerable.Empty<AssetCountLineViewModel>();
+        }
+    }
+}

@@ -1,4 +1,3 @@
-using AssetMM.Utility;
 using System;
 using System.Web;
 

@@ -1,0 +1,51 @@
+namespace AssetMM.Models
+{
+    // Types that only the context in AssetMM.cs names; none of them is in the model.
+    public class Addr_Province { }
+    public class CurrencyInfo { }
+    public class CustomerAddrInfo { }
+    public class ItemMovement { }
+    public class ItemPriceInfo { }
+    public class ItemSize { }
+    public class Link { }
+    public class LinkDev { }
+    public class LocationInfo { }
+    public class LogJ { }
+    public class LogLink { }
+    public class LogSchedule { }
+    public class LoginLog { }
+    public class MasterTypeHead { }
+    public class MasterTypeLine { }
+    public class MenuAccess { }
+    public class OptionField { }
+    public class Solvilio_University_Asset_Physical_Count_Entries { }
+    public class VendorAddrInfo { }
+    public class VendorInfo { }
+    public class ZPOHead { }
+    public class ZPOLine { }
+    public class ZPOLot { }
+    public class ZPickingHead { }
+    public class ZPickingLine { }
+    public class ZPickingLot { }
+    public class ZProdLot { }
+    public class ZSOLot { }
+    public class ZStockAdjustCount { }
+    public class ZStockAdjustHead { }
+    public class ZStockAdjustLine { }
+    public class ZStockBalance { }
+    public class ZTransferLot { }
+    public class Zvw_POLine { }
+    public class splitstring_Result { }
+    public class vw_AssetCountHead { }
+    public class vw_AssetOptionField { }
+    public class vw_CompanyAddrInfo { }
+    public class vw_CompanyInfo { }
+    public class vw_CustomerAddrInfo { }
+    public class vw_CustomerInfo { }
+    public class vw_DocFile { }
+    public class vw_PermissionGroupInMenu { }
+    public class vw_UserInGroup { }
+    public class vw_UserInfo { }
+    public class vw_VendorAddrInfo { }
+    public class vw_VendorInfo { }
+}

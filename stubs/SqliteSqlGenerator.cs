@@ -170,7 +170,7 @@ namespace Stubs
                     return "@" + ((DbParameterReferenceExpression)e).ParameterName;
                 case DbExpressionKind.Constant:
                     var parameter = command.CreateParameter();
-                    parameter.ParameterName = "p" + command.Parameters.Count;
+                    parameter.ParameterName = "const" + command.Parameters.Count;
                     parameter.DbType = ToDbType(((PrimitiveType)e.ResultType.EdmType).PrimitiveTypeKind);
                     parameter.Value = ((DbConstantExpression)e).Value;
                     command.Parameters.Add(parameter);

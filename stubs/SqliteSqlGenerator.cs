@@ -27,11 +27,9 @@ namespace Stubs
             switch (kind)
             {
                 case PrimitiveTypeKind.Int32: return DbType.Int32;
-                case PrimitiveTypeKind.Int64: return DbType.Int64;
                 case PrimitiveTypeKind.Boolean: return DbType.Boolean;
                 case PrimitiveTypeKind.DateTime: return DbType.DateTime;
                 case PrimitiveTypeKind.Decimal: return DbType.Decimal;
-                case PrimitiveTypeKind.Double: return DbType.Double;
                 case PrimitiveTypeKind.String: return DbType.String;
                 default: return DbType.Object;
             }
@@ -148,10 +146,7 @@ namespace Stubs
             var function = aggregate as DbFunctionAggregate;
             if (function == null)
                 throw new NotSupportedException("SQLite stand-in: aggregate " + aggregate.GetType().Name);
-            var name = function.Function.Name.ToUpperInvariant();
-            if (name == "BIGCOUNT") name = "COUNT";
-            else if (name == "AVERAGE") name = "AVG";
-            return name + "(" + (function.Distinct ? "DISTINCT " : "") + string.Join(", ", function.Arguments.Select(Scalar)) + ")";
+            return function.Function.Name.ToUpperInvariant() + "(" + (function.Distinct ? "DISTINCT " : "") + string.Join(", ", function.Arguments.Select(Scalar)) + ")";
         }
 
         private string Scalar(DbExpression e)
@@ -201,8 +196,6 @@ namespace Stubs
                     var @case = (DbCaseExpression)e;
                     return "(CASE" + string.Concat(@case.When.Select((w, i) => " WHEN " + Scalar(w) + " THEN " + Scalar(@case.Then[i])))
                         + " ELSE " + Scalar(@case.Else) + " END)";
-                case DbExpressionKind.Element:
-                    return "(" + Select(((DbElementExpression)e).Argument) + ")";
                 default:
                     throw new NotSupportedException("SQLite stand-in: expression " + e.ExpressionKind);
             }

@@ -11,13 +11,17 @@ namespace AssetMM.Tests
         {
             PostOk("UserConfig/NewLocation", new { CompanyID = "L1", Name1 = "Head office" });
             PostOk("Permission/Create", new { Username = "som", FirstName = "Som", LastName = "Chai" });
-            PostOk("api/New", new { ItemID = "A-1", NameTH = "Laptop", CompanyID = "L1", OwnerID = "som" });
+            PostOk("api/New", new { ItemID = "A-1", NameTH = "Laptop", CompanyID = "L1", OwnerID = "som", SerialNo = "SN-9", Barcode = "885001", UseInLocation = "Room 3" });
 
             var rows = Get("api/getNameLocation");
             Assert.Single(rows);
             Assert.Equal("Head office", (string)rows[0]["CompanyName"]);
             Assert.Equal("Som Chai", (string)rows[0]["OwnerName"]);
-            Assert.Equal("A-1", (string)Get("api/getid?Id=" + (int)rows[0]["ID"])[0]["ItemID"]);
+            var stored = Get("api/getid?Id=" + (int)rows[0]["ID"])[0];
+            Assert.Equal("A-1", (string)stored["ItemID"]);
+            Assert.Equal("SN-9", (string)stored["SerialNo"]);
+            Assert.Equal("885001", (string)stored["Barcode"]);
+            Assert.Equal("Room 3", (string)stored["UseInLocation"]);
             Assert.Single(Get("api/GetLocationID?id=L1"));
         }
 
@@ -30,7 +34,7 @@ namespace AssetMM.Tests
                 db.SaveChanges();
             }
             PostOk("api/New", new { ItemID = "A-1", CompanyID = "L1", OwnerID = "som", CostCenter = "CC1" });
-            PostOk("api/New", new { ItemID = "A-2", CompanyID = "L9", OwnerID = "nobody", CostCenter = "CC9" });
+            PostOk("api/New", new { ItemID = "A-2", CompanyID = "L9", OwnerID = "nobody", OwnerName = "Nobody Known", CostCenter = "CC9" });
 
             var rows = Get("api/getNameLocation");
             var named = rows.Single(r => (string)r["ItemID"] == "A-1");
@@ -38,7 +42,7 @@ namespace AssetMM.Tests
             Assert.Equal("Finance", (string)named["CostCenter"]);
             Assert.Null((string)raw["CompanyName"]);
             Assert.Equal("CC9", (string)raw["CostCenter"]);
-            Assert.Equal("null", (string)raw["OwnerName"]);
+            Assert.Equal("Nobody Known", (string)raw["OwnerName"]);
         }
 
         [Fact]

@@ -21,6 +21,9 @@ namespace AssetMM.Tests
             Line("C1", "A1", "L1", "PC");
             Line("C1", "A2", "L1", "PC");
             PostOk("Project/Update", new { CountUniqID = "C1A1", FoundInCompany = true, FoundInLocation = true });
+            PostOk("Project/Create", new { CountID = "C2", CountDate = "2026-12-02" });
+            Line("C2", "A1", "L1", "PC");
+            PostOk("Project/Update", new { CountUniqID = "C2A1", FoundInCompany = true });
 
             Assert.Equal("Year end", (string)Get("Project/GetHeadCountID?id=C1")[0]["CountDesc"]);
             var sums = Get("FindFound/GetSumLocation?id=C1");

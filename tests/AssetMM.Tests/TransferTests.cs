@@ -24,6 +24,18 @@ namespace AssetMM.Tests
         }
 
         [Fact]
+        public void ChangeLocationMovesTheStoredAssetAndKeepsItsOtherFields()
+        {
+            PostOk("api/New", new { ItemID = "A1", NameTH = "Laptop", CompanyID = "L1", SerialNo = "SN-1" });
+            var id = (int)Get("api/GetAlll")[0]["ID"];
+            PostOk("transferapi/changeLocation", new { ID = id, ItemID = "A1", NameTH = "Laptop", CompanyID = "L2" });
+
+            var asset = Assert.Single(Get("api/GetAlll"));
+            Assert.Equal("L2", (string)asset["CompanyID"]);
+            Assert.Equal("SN-1", (string)asset["SerialNo"]);
+        }
+
+        [Fact]
         public void CreateWithTheSameProdIdUpdatesTheHead()
         {
             PostOk("transferapi/create", new { ProdID = "T1", CompanyID = "L1", ProdDate = "2026-12-10" });

@@ -60,7 +60,6 @@ namespace AssetMM.Tests
             PostOk("UserConfig/NewGroup", new { UserGroupID = "G2", GroupName = "Staff", Sort = 3 });
 
             Assert.Equal("Owners", (string)Get("UserConfig/GetUserGroupId?id=G1")[0]["GroupName"]);
-            Assert.Equal("Staff", (string)Assert.Single(Get("UserConfig/GetLocationid?comid=G2"))["GroupName"]);
             Assert.Equal(2, Get("Permission/GetUserGroupAll").Count);
 
             PostOk("UserConfig/DeleteGroup?id=G1");
@@ -76,6 +75,7 @@ namespace AssetMM.Tests
 
             Assert.Equal("Head office", (string)Assert.Single(Get("UserConfig/GetEditLocation?id=L1"))["Name1"]);
             Assert.Equal(2, Get("api/getAlllocation").Count);
+            Assert.Equal("Store", (string)Assert.Single(Get("UserConfig/GetLocationid?comid=L2"))["Name1"]);
 
             PostOk("UserConfig/DeleteLocation?id=L1");
             Assert.Equal("L2", (string)Assert.Single(Get("UserConfig/GetLocationAll"))["CompanyID"]);

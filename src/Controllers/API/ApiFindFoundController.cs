@@ -81,7 +81,7 @@ namespace AssetMM.Controllers.API
 
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                AssetCountLine.Count = context.AssetCountLines.Where(m => m.CompanyID == model.CompanyID).Where(m => m.FoundInCompany == true).Count();
+                AssetCountLine.Count = context.AssetCountLines.Where(m => m.CountID == model.CountID && m.CompanyID == model.CompanyID).Where(m => m.FoundInCompany == true).Count();
             }
                 return AssetCountLine;
         }

@@ -118,10 +118,14 @@ namespace AssetMM.Controllers.API
         [Route("DeleteEmail")]
         public IHttpActionResult DeleteEmail(string email)
         {
-            var context = new Models.AssetMM();
-            var customerInDb = context.Notifies.Find(email);
-            context.Notifies.Remove(customerInDb);
-            context.SaveChanges();
+            using (var context = new Models.AssetMM())
+            {
+                var customerInDb = context.Notifies.Find(email);
+                if (customerInDb == null)
+                    return NotFound();
+                context.Notifies.Remove(customerInDb);
+                context.SaveChanges();
+            }
             return Ok();
         }
     }

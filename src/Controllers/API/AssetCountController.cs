@@ -129,6 +129,8 @@ namespace AssetMM.Controllers.API
                 using (var dbModels = new AssetMM.Models.AssetMM())
                 {                    
                     AssetCountLine upd = dbModels.AssetCountLines.FirstOrDefault(item => item.CountUniqID == asset.CountUniqID);
+                    if (upd == null)
+                        return NotFound();
                     upd.FoundInCompany = asset.FoundInCompany;
                     upd.FoundInLocation = asset.FoundInLocation;
                     upd.IsUnderMaintenance = asset.IsUnderMaintenance;
@@ -147,20 +149,23 @@ namespace AssetMM.Controllers.API
         [HttpPost]
         public IHttpActionResult DeleteProject(string id)
         {
-            var dbModels = new AssetMM.Models.AssetMM();
-
-            AssetCountHead upd = dbModels.AssetCountHeads.Find(id);
-
-            List<AssetCountLine> _books = dbModels.AssetCountLines.Where(m => m.CountID == id).ToList();
-
-            for (int i = 0; i < _books.Count; i++)
+            using (var dbModels = new AssetMM.Models.AssetMM())
             {
-                dbModels.AssetCountLines.Remove(_books[i]);
+                AssetCountHead upd = dbModels.AssetCountHeads.Find(id);
+                if (upd == null)
+                    return NotFound();
+
+                List<AssetCountLine> _books = dbModels.AssetCountLines.Where(m => m.CountID == id).ToList();
+
+                for (int i = 0; i < _books.Count; i++)
+                {
+                    dbModels.AssetCountLines.Remove(_books[i]);
+                    dbModels.SaveChanges();
+                }
+
+                dbModels.AssetCountHeads.Remove(upd);
                 dbModels.SaveChanges();
             }
-
-            dbModels.AssetCountHeads.Remove(upd);
-            dbModels.SaveChanges();
             return Ok();
         }
 

@@ -59,10 +59,14 @@ namespace AssetMM.Controllers.API
         [Route("Delete")]
         public IHttpActionResult Delete(string username)
         {
-            Models.AssetMM db = new Models.AssetMM();
-            UserInfo user = db.UserInfoes.Find(username);
-            db.UserInfoes.Remove(user);
-            db.SaveChanges();
+            using (Models.AssetMM db = new Models.AssetMM())
+            {
+                UserInfo user = db.UserInfoes.Find(username);
+                if (user == null)
+                    return NotFound();
+                db.UserInfoes.Remove(user);
+                db.SaveChanges();
+            }
 
             return Ok();
         }

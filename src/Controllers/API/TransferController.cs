@@ -110,10 +110,14 @@ namespace AssetMM.Controllers.API
         [HttpPost, Route("Delete")]
         public IHttpActionResult Delete(string id)
         {
-            var dbItem = new Models.AssetMM();
-            var m = dbItem.ZProdHeads.Find(id);
-            dbItem.ZProdHeads.Remove(m);
-            dbItem.SaveChanges();
+            using (var dbItem = new Models.AssetMM())
+            {
+                var m = dbItem.ZProdHeads.Find(id);
+                if (m == null)
+                    return NotFound();
+                dbItem.ZProdHeads.Remove(m);
+                dbItem.SaveChanges();
+            }
             return Ok();
         }
 
@@ -205,6 +209,8 @@ namespace AssetMM.Controllers.API
                 using (var dbItem = new Models.AssetMM())
                 {
                     var m = dbItem.AssetHeaders.FirstOrDefault(item => item.ID == asset.ID);
+                    if (m == null)
+                        return NotFound();
                     m.CompanyID = asset.CompanyID;
                     dbItem.AssetHeaders.AddOrUpdate(m);
                     dbItem.SaveChanges();
@@ -226,12 +232,12 @@ namespace AssetMM.Controllers.API
             }    
             using (var dbItem = new Models.AssetMM())
             {
-                AssetHeader m = new AssetHeader
-                {
-                    ItemID = asset.ItemID,
-                    NameTH = asset.NameTH,
-                    CompanyID = asset.CompanyID
-                };
+                AssetHeader m = dbItem.AssetHeaders.Find(asset.ID);
+                if (m == null)
+                    return NotFound();
+                m.ItemID = asset.ItemID;
+                m.NameTH = asset.NameTH;
+                m.CompanyID = asset.CompanyID;
                 dbItem.AssetHeaders.AddOrUpdate(m);
                 dbItem.SaveChanges();
             }

@@ -85,10 +85,14 @@ namespace AssetMM.Controllers.API
         [HttpPost]
         public IHttpActionResult DeleteGroup(string id)
         {
-            AssetMM.Models.AssetMM db = new Models.AssetMM();
-            UserGroupInfo ug = db.UserGroupInfoes.Find(id);
-            db.UserGroupInfoes.Remove(ug);
-            db.SaveChanges();
+            using (AssetMM.Models.AssetMM db = new Models.AssetMM())
+            {
+                UserGroupInfo ug = db.UserGroupInfoes.Find(id);
+                if (ug == null)
+                    return NotFound();
+                db.UserGroupInfoes.Remove(ug);
+                db.SaveChanges();
+            }
 
             return Ok();
         }
@@ -129,12 +133,12 @@ namespace AssetMM.Controllers.API
         [HttpGet]
         public HttpResponseMessage GetLocationid(string comid)
         {
-            List<UserGroupInfo> loc = new List<UserGroupInfo>();
+            List<CompanyInfo> loc = new List<CompanyInfo>();
             AssetMM.Models.AssetMM db = new Models.AssetMM();
             try
             {
 
-                loc = db.UserGroupInfoes.Where(m => m.UserGroupID == comid).ToList();
+                loc = db.CompanyInfoes.Where(m => m.CompanyID == comid).ToList();
                 var response = Request.CreateResponse(HttpStatusCode.OK, loc);
                 return response;
             }
@@ -217,10 +221,14 @@ namespace AssetMM.Controllers.API
         [HttpPost]
         public IHttpActionResult DeleteLocation(string id)
         {
-            AssetMM.Models.AssetMM db = new Models.AssetMM();
-            CompanyInfo ug = db.CompanyInfoes.Find(id);
-            db.CompanyInfoes.Remove(ug);
-            db.SaveChanges();
+            using (AssetMM.Models.AssetMM db = new Models.AssetMM())
+            {
+                CompanyInfo ug = db.CompanyInfoes.Find(id);
+                if (ug == null)
+                    return NotFound();
+                db.CompanyInfoes.Remove(ug);
+                db.SaveChanges();
+            }
 
             return Ok();
         }

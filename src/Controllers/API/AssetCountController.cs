@@ -18,11 +18,11 @@ namespace AssetMM.Controllers.API
         [HttpGet]
         public HttpResponseMessage GetAll()
         {
-            List<AssetCountHead> _books = new List<AssetCountHead>();
+            List<AssetCountHead> heads = new List<AssetCountHead>();
             using (AssetMM.Models.AssetMM database = new AssetMM.Models.AssetMM())
             {
-                _books = database.AssetCountHeads.OrderByDescending(m => m.CreatedDate).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, _books);
+                heads = database.AssetCountHeads.OrderByDescending(m => m.CreatedDate).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, heads);
                 return response;
             }
         }
@@ -31,11 +31,11 @@ namespace AssetMM.Controllers.API
         [HttpGet]
         public HttpResponseMessage GetFind()
         {
-            List<AssetCountHead> _books = new List<AssetCountHead>();
+            List<AssetCountHead> heads = new List<AssetCountHead>();
             using (var database = new AssetMM.Models.AssetMM())
             {
-                _books = database.AssetCountHeads.OrderBy(m => m.CreatedDate).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, _books);
+                heads = database.AssetCountHeads.OrderBy(m => m.CreatedDate).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, heads);
                 return response;
             }
         }
@@ -44,11 +44,11 @@ namespace AssetMM.Controllers.API
         [Route("GetHeadCountID")]
         public HttpResponseMessage GetHeadCountID(string id)
         {
-            List<AssetCountHead> _books = new List<AssetCountHead>();
+            List<AssetCountHead> heads = new List<AssetCountHead>();
             using (var database = new AssetMM.Models.AssetMM())
             {
-                _books = database.AssetCountHeads.Where(m => m.CountID == id).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, _books);
+                heads = database.AssetCountHeads.Where(m => m.CountID == id).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, heads);
                 return response;
             }
         }
@@ -57,11 +57,11 @@ namespace AssetMM.Controllers.API
         [HttpGet]
         public HttpResponseMessage GetLine()
         {
-            List<AssetCountLine> _books = new List<AssetCountLine>();
+            List<AssetCountLine> lines = new List<AssetCountLine>();
             using (AssetMM.Models.AssetMM database = new AssetMM.Models.AssetMM())
             {
-                _books = database.AssetCountLines.OrderBy(m => m.CountID).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, _books);
+                lines = database.AssetCountLines.OrderBy(m => m.CountID).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, lines);
                 return response;
             }
         }
@@ -70,20 +70,20 @@ namespace AssetMM.Controllers.API
         [Route("GetLineID")]
         public HttpResponseMessage GetLineID(string id)
         {
-            List<AssetCountLine> _books = new List<AssetCountLine>();
-            List<AssetCountLineViewModel> _books2 = new List<AssetCountLineViewModel>();
+            List<AssetCountLine> lines = new List<AssetCountLine>();
+            List<AssetCountLineViewModel> viewModels = new List<AssetCountLineViewModel>();
             using (AssetMM.Models.AssetMM database = new AssetMM.Models.AssetMM())
             {
                 var viewModel = new AssetCountLineViewModel();
 
-                _books = database.AssetCountLines.Where(m => m.CountID == id).ToList();
-                foreach (AssetCountLine m in _books)
+                lines = database.AssetCountLines.Where(m => m.CountID == id).ToList();
+                foreach (AssetCountLine m in lines)
                 {
                     viewModel = ToViewModelLocation(m);
-                    _books2.Add(viewModel);
+                    viewModels.Add(viewModel);
                 }
 
-                var response = Request.CreateResponse(HttpStatusCode.OK, _books2);
+                var response = Request.CreateResponse(HttpStatusCode.OK, viewModels);
                 return response;
             }
         }
@@ -97,7 +97,7 @@ namespace AssetMM.Controllers.API
 
             using (var dbModels = new AssetMM.Models.AssetMM())
             {
-                AssetCountHead upd = new AssetCountHead
+                AssetCountHead head = new AssetCountHead
                 {
                     CountID = asset.CountID,
                     CountDate = asset.CountDate,
@@ -111,7 +111,7 @@ namespace AssetMM.Controllers.API
 
                 };
 
-                dbModels.AssetCountHeads.AddOrUpdate(upd);
+                dbModels.AssetCountHeads.AddOrUpdate(head);
                 dbModels.SaveChanges();
             }
             return Ok();
@@ -128,13 +128,13 @@ namespace AssetMM.Controllers.API
 
                 using (var dbModels = new AssetMM.Models.AssetMM())
                 {                    
-                    AssetCountLine upd = dbModels.AssetCountLines.FirstOrDefault(item => item.CountUniqID == asset.CountUniqID);
-                    if (upd == null)
+                    AssetCountLine line = dbModels.AssetCountLines.FirstOrDefault(item => item.CountUniqID == asset.CountUniqID);
+                    if (line == null)
                         return NotFound();
-                    upd.FoundInCompany = asset.FoundInCompany;
-                    upd.FoundInLocation = asset.FoundInLocation;
-                    upd.IsUnderMaintenance = asset.IsUnderMaintenance;
-                    dbModels.AssetCountLines.AddOrUpdate(upd);
+                    line.FoundInCompany = asset.FoundInCompany;
+                    line.FoundInLocation = asset.FoundInLocation;
+                    line.IsUnderMaintenance = asset.IsUnderMaintenance;
+                    dbModels.AssetCountLines.AddOrUpdate(line);
                     dbModels.SaveChanges();
                 }
             }
@@ -151,19 +151,19 @@ namespace AssetMM.Controllers.API
         {
             using (var dbModels = new AssetMM.Models.AssetMM())
             {
-                AssetCountHead upd = dbModels.AssetCountHeads.Find(id);
-                if (upd == null)
+                AssetCountHead head = dbModels.AssetCountHeads.Find(id);
+                if (head == null)
                     return NotFound();
 
-                List<AssetCountLine> _books = dbModels.AssetCountLines.Where(m => m.CountID == id).ToList();
+                List<AssetCountLine> lines = dbModels.AssetCountLines.Where(m => m.CountID == id).ToList();
 
-                for (int i = 0; i < _books.Count; i++)
+                for (int i = 0; i < lines.Count; i++)
                 {
-                    dbModels.AssetCountLines.Remove(_books[i]);
+                    dbModels.AssetCountLines.Remove(lines[i]);
                     dbModels.SaveChanges();
                 }
 
-                dbModels.AssetCountHeads.Remove(upd);
+                dbModels.AssetCountHeads.Remove(head);
                 dbModels.SaveChanges();
             }
             return Ok();
@@ -178,7 +178,7 @@ namespace AssetMM.Controllers.API
 
             using (var dbModels = new AssetMM.Models.AssetMM())
             {
-                AssetCountLine upd = new AssetCountLine
+                AssetCountLine line = new AssetCountLine
                 {
                     CompanyID = asset.CompanyID,
                     CountID = asset.CountID,
@@ -202,14 +202,14 @@ namespace AssetMM.Controllers.API
                     MissLocation = asset.MissLocation
                 };
 
-                if (upd.MissLocation.HasValue)
+                if (line.MissLocation.HasValue)
                 {
-                    dbModels.AssetCountLines.AddOrUpdate(upd);
+                    dbModels.AssetCountLines.AddOrUpdate(line);
                     dbModels.SaveChanges();
                 }
                 else
                 {
-                    dbModels.AssetCountLines.Add(upd);
+                    dbModels.AssetCountLines.Add(line);
                     dbModels.SaveChanges();
                 }
                 
@@ -221,12 +221,12 @@ namespace AssetMM.Controllers.API
         [HttpGet]
         public HttpResponseMessage getCate(string id)
         {
-            List<AssetCountLine> _books = new List<AssetCountLine>();
+            List<AssetCountLine> lines = new List<AssetCountLine>();
             using (var database = new AssetMM.Models.AssetMM())
             {
                 IQueryable<AssetCountLine> itemCategory = database.AssetCountLines.Where(m => m.CountID == id);
-                _books = itemCategory.DistinctBy(m => m.ItemCate).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, _books);
+                lines = itemCategory.DistinctBy(m => m.ItemCate).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, lines);
                 return response;
             }
         }
@@ -235,11 +235,11 @@ namespace AssetMM.Controllers.API
         [Route("getFound")]
         public HttpResponseMessage getFound(string id)
         {
-            List<AssetCountLine> _books = new List<AssetCountLine>();
+            List<AssetCountLine> lines = new List<AssetCountLine>();
             using (AssetMM.Models.AssetMM database = new AssetMM.Models.AssetMM())
             {
-                _books = database.AssetCountLines.Where(m => m.CountID == id && m.CompanyID != "").ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, _books);
+                lines = database.AssetCountLines.Where(m => m.CountID == id && m.CompanyID != "").ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, lines);
                 return response;
             }
         }
@@ -248,18 +248,18 @@ namespace AssetMM.Controllers.API
         [HttpGet]
         public HttpResponseMessage getCount()
         {
-            List<AssetCountLine> objModelMenuGroup = new List<AssetCountLine>();
-            List<AssetCountLineViewModel> viewmodel = new List<AssetCountLineViewModel>();
+            List<AssetCountLine> lines = new List<AssetCountLine>();
+            List<AssetCountLineViewModel> viewModels = new List<AssetCountLineViewModel>();
             using (AssetMM.Models.AssetMM database = new AssetMM.Models.AssetMM())
             {
                 var viewModel = new AssetCountLineViewModel();
-                objModelMenuGroup = database.AssetCountLines.DistinctBy(m => m.ItemCate).ToList();
-                foreach (AssetCountLine model in objModelMenuGroup)
+                lines = database.AssetCountLines.DistinctBy(m => m.ItemCate).ToList();
+                foreach (AssetCountLine model in lines)
                 {
                     viewModel = ToViewModelCate(model);
-                    viewmodel.Add(viewModel);
+                    viewModels.Add(viewModel);
                 }
-                var response = Request.CreateResponse(HttpStatusCode.OK, viewmodel);
+                var response = Request.CreateResponse(HttpStatusCode.OK, viewModels);
                 return response;
             }
         }
@@ -325,18 +325,18 @@ namespace AssetMM.Controllers.API
         [Route("getCountLocation")]
         public HttpResponseMessage getCountLocation()
         {
-            List<AssetCountLine> objModelMenuGroup = new List<AssetCountLine>();
-            List<AssetCountLineViewModel> viewmodel = new List<AssetCountLineViewModel>();
+            List<AssetCountLine> lines = new List<AssetCountLine>();
+            List<AssetCountLineViewModel> viewModels = new List<AssetCountLineViewModel>();
             using (AssetMM.Models.AssetMM database = new AssetMM.Models.AssetMM())
             {
                 var viewModel = new AssetCountLineViewModel();
-                objModelMenuGroup = database.AssetCountLines.DistinctBy(m => m.CompanyID).ToList();
-                foreach (AssetCountLine model in objModelMenuGroup)
+                lines = database.AssetCountLines.DistinctBy(m => m.CompanyID).ToList();
+                foreach (AssetCountLine model in lines)
                 {
                     viewModel = ToViewModelLocation(model);
-                    viewmodel.Add(viewModel);
+                    viewModels.Add(viewModel);
                 }
-                var response = Request.CreateResponse(HttpStatusCode.OK, viewmodel);
+                var response = Request.CreateResponse(HttpStatusCode.OK, viewModels);
                 return response;
             }
         }
@@ -386,14 +386,14 @@ namespace AssetMM.Controllers.API
 
             using (var database = new AssetMM.Models.AssetMM())
             {
-                List<CompanyInfo> list = database.CompanyInfoes.Where(m => m.CompanyID == model.CompanyID).ToList();
-                List<CompanyInfo> list2 = database.CompanyInfoes.Where(m => m.ParentID == model.CostCenter).ToList();
-                List<UserInfo> list3 = database.UserInfoes.Where(m => m.Username == model.OwnerID).ToList();
+                List<CompanyInfo> companies = database.CompanyInfoes.Where(m => m.CompanyID == model.CompanyID).ToList();
+                List<CompanyInfo> costCenters = database.CompanyInfoes.Where(m => m.ParentID == model.CostCenter).ToList();
+                List<UserInfo> owners = database.UserInfoes.Where(m => m.Username == model.OwnerID).ToList();
                 int countAll = database.AssetCountLines.Count(m => m.CompanyID == model.CompanyID);
 
-                if (list.Count != 0) { viewModel.CompanyName = list[0].Name1.ToString(); }
-                if (list2.Count != 0) { viewModel.CostCenter = list2[0].Name1.ToString(); }
-                if (list3.Count != 0) { viewModel.OwnerName = list3[0].FullName.ToString(); }
+                if (companies.Count != 0) { viewModel.CompanyName = companies[0].Name1.ToString(); }
+                if (costCenters.Count != 0) { viewModel.CostCenter = costCenters[0].Name1.ToString(); }
+                if (owners.Count != 0) { viewModel.OwnerName = owners[0].FullName.ToString(); }
                 viewModel.Count = countAll;
             }
 

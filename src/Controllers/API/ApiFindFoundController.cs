@@ -16,27 +16,27 @@ namespace AssetMM.Controllers.API
         [Route("GetSumLocation")]
         public HttpResponseMessage GetSumLocation(string id)
         {
-            List<AssetCountLine> AssetCountLines = new List<AssetCountLine>();
-            var AssetCountLinesViewModel = new List<AssetCountLineViewModel>();
+            List<AssetCountLine> lines = new List<AssetCountLine>();
+            var viewModels = new List<AssetCountLineViewModel>();
 
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                var AssetCountLineViewModel = new AssetCountLineViewModel();
-                AssetCountLines = context.AssetCountLines.Where(m => m.CountID == id).DistinctBy(m => m.CompanyID).ToList();
-                foreach (AssetCountLine line in AssetCountLines)
+                var viewModel = new AssetCountLineViewModel();
+                lines = context.AssetCountLines.Where(m => m.CountID == id).DistinctBy(m => m.CompanyID).ToList();
+                foreach (AssetCountLine line in lines)
                 {
-                    AssetCountLineViewModel = ToViewModelCate(line);
-                    AssetCountLinesViewModel.Add(AssetCountLineViewModel);
+                    viewModel = ToViewModelCate(line);
+                    viewModels.Add(viewModel);
                 }
 
-                var response = Request.CreateResponse<List<AssetCountLineViewModel>>(HttpStatusCode.OK, AssetCountLinesViewModel);
+                var response = Request.CreateResponse<List<AssetCountLineViewModel>>(HttpStatusCode.OK, viewModels);
                 return response;
             }
         }
 
         private AssetCountLineViewModel ToViewModelCate(AssetCountLine model)
         {
-            var AssetCountLine = new AssetCountLineViewModel()
+            var viewModel = new AssetCountLineViewModel()
             {
                 ID = model.ID,
                 CompanyID = model.CompanyID,
@@ -81,9 +81,9 @@ namespace AssetMM.Controllers.API
 
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                AssetCountLine.Count = context.AssetCountLines.Where(m => m.CountID == model.CountID && m.CompanyID == model.CompanyID).Where(m => m.FoundInCompany == true).Count();
+                viewModel.Count = context.AssetCountLines.Where(m => m.CountID == model.CountID && m.CompanyID == model.CompanyID).Where(m => m.FoundInCompany == true).Count();
             }
-                return AssetCountLine;
+                return viewModel;
         }
         private IEnumerable<AssetCountLineViewModel> ToViewModelCate(IEnumerable<AssetCountLine> models)
         {

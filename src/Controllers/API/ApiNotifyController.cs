@@ -15,13 +15,13 @@ namespace AssetMM.Controllers.API
         [Route("GetSendNotify")]
         public HttpResponseMessage GetSendNotify() 
         {
-            var Notifies = new List<Models.Notify>();
+            var notifies = new List<Notify>();
 
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                Notifies = context.Notifies.OrderBy(m => m.ID).ToList();
+                notifies = context.Notifies.OrderBy(m => m.ID).ToList();
 
-                var response = Request.CreateResponse<List<Models.Notify>>(HttpStatusCode.OK, Notifies);
+                var response = Request.CreateResponse<List<Notify>>(HttpStatusCode.OK, notifies);
                 return response;
             }
         }
@@ -29,12 +29,12 @@ namespace AssetMM.Controllers.API
         [Route("GetSendNotifyid")]
         public HttpResponseMessage GetSendNotify(int id)
         {
-            var Notifies = new List<Models.Notify>();
+            var notifies = new List<Notify>();
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                Notifies = context.Notifies.Where(m => m.ID == id).ToList();
+                notifies = context.Notifies.Where(m => m.ID == id).ToList();
 
-                var response = Request.CreateResponse<List<Models.Notify>>(HttpStatusCode.OK, Notifies);
+                var response = Request.CreateResponse<List<Notify>>(HttpStatusCode.OK, notifies);
                 return response;
             }
         }
@@ -42,13 +42,13 @@ namespace AssetMM.Controllers.API
         [Route("GetNotifySender")]
         public HttpResponseMessage GetNotifySender()
         {
-            var Notifies = new List<NotifySender>();
+            var senders = new List<NotifySender>();
 
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                Notifies = context.NotifySenders.OrderBy(m => m.ID).ToList();
+                senders = context.NotifySenders.OrderBy(m => m.ID).ToList();
 
-                var response = Request.CreateResponse<List<NotifySender>>(HttpStatusCode.OK, Notifies);
+                var response = Request.CreateResponse<List<NotifySender>>(HttpStatusCode.OK, senders);
                 return response;
             }
         }
@@ -56,12 +56,12 @@ namespace AssetMM.Controllers.API
         [Route("GetNotifySenderid")]
         public HttpResponseMessage GetNotifySenderid(int id)
         {
-            var Notifies = new List<NotifySender>();
+            var senders = new List<NotifySender>();
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                Notifies = context.NotifySenders.Where(m => m.ID == id).ToList();
+                senders = context.NotifySenders.Where(m => m.ID == id).ToList();
 
-                var response = Request.CreateResponse<List<NotifySender>>(HttpStatusCode.OK, Notifies);
+                var response = Request.CreateResponse<List<NotifySender>>(HttpStatusCode.OK, senders);
                 return response;
             }
         }
@@ -69,13 +69,13 @@ namespace AssetMM.Controllers.API
         [Route("GetNotifySchedule")]
         public HttpResponseMessage GetNotifySchedule()
         {
-            var Notifies = new List<NotifySchedule>();
+            var schedules = new List<NotifySchedule>();
 
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                Notifies = context.NotifySchedules.OrderBy(m => m.ID).ToList();
+                schedules = context.NotifySchedules.OrderBy(m => m.ID).ToList();
 
-                var response = Request.CreateResponse<List<NotifySchedule>>(HttpStatusCode.OK, Notifies);
+                var response = Request.CreateResponse<List<NotifySchedule>>(HttpStatusCode.OK, schedules);
                 return response;
             }
         }
@@ -84,31 +84,31 @@ namespace AssetMM.Controllers.API
         [Route("GetNotifyScheduleid")]
         public HttpResponseMessage GetNotifyScheduleid(int id)
         {
-            var Notifies = new List<NotifySchedule>();
+            var schedules = new List<NotifySchedule>();
             using (Models.AssetMM context = new Models.AssetMM())
             {
-                Notifies = context.NotifySchedules.Where(m => m.ID == id).ToList();
+                schedules = context.NotifySchedules.Where(m => m.ID == id).ToList();
 
-                var response = Request.CreateResponse<List<NotifySchedule>>(HttpStatusCode.OK, Notifies);
+                var response = Request.CreateResponse<List<NotifySchedule>>(HttpStatusCode.OK, schedules);
                 return response;
             }
         }
         [HttpPost]
         [Route("AddEmail")]
-        public IHttpActionResult AddEmail(Notify asset)
+        public IHttpActionResult AddEmail(Notify email)
         {
             if (!ModelState.IsValid)
                 return BadRequest("Not a valid model");
 
             using (var context = new Models.AssetMM())
             {
-                    var customerInDb = new Notify();
-                    customerInDb.Username = "Admin";
-                    customerInDb.NotifyValue = asset.NotifyValue;
-                    customerInDb.NotifyBy = "Admin";
-                    customerInDb.NotiInFunction = "Admin";
-                    customerInDb.IsActive = true;
-                    context.Notifies.AddOrUpdate(customerInDb);
+                    var notify = new Notify();
+                    notify.Username = "Admin";
+                    notify.NotifyValue = email.NotifyValue;
+                    notify.NotifyBy = "Admin";
+                    notify.NotiInFunction = "Admin";
+                    notify.IsActive = true;
+                    context.Notifies.AddOrUpdate(notify);
                     context.SaveChanges();
             }
 
@@ -120,10 +120,10 @@ namespace AssetMM.Controllers.API
         {
             using (var context = new Models.AssetMM())
             {
-                var customerInDb = context.Notifies.Find(email);
-                if (customerInDb == null)
+                var notify = context.Notifies.Find(email);
+                if (notify == null)
                     return NotFound();
-                context.Notifies.Remove(customerInDb);
+                context.Notifies.Remove(notify);
                 context.SaveChanges();
             }
             return Ok();

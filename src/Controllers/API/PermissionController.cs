@@ -14,7 +14,7 @@ namespace AssetMM.Controllers.API
     {
         [Route("Create")]
         [HttpPost]
-        public IHttpActionResult Create(UserInfo dec)
+        public IHttpActionResult Create(UserInfo userInfo)
         {
             if (!ModelState.IsValid)
                 return BadRequest("Not a valid model");
@@ -22,30 +22,30 @@ namespace AssetMM.Controllers.API
             using (Models.AssetMM db = new Models.AssetMM())
             {
                 UserInfo user = new UserInfo() {
-                     Username =  dec.Username,               
-                     EmpCode = dec.EmpCode,            
-                     AuthenType = dec.AuthenType,
-                     FirstName = dec.FirstName,          
-                     LastName = dec.LastName,           
-                     NickName = dec.NickName,          
-                     Gender = dec.Gender,             
-                     Mobile = dec.Mobile,             
-                     Tel= dec.Tel,                   
-                     Email = dec.Email,              
-                    MaritalStatus = dec.MaritalStatus,    
-                     CitizenId = dec.CitizenId,        
-                    BookBankNumber = dec.BookBankNumber,   
-                     AddrCountry = dec.AddrCountry,      
-                    AddrNo  = dec.AddrNo,            
-                     AddrMoo = dec.AddrMoo,            
-                     AddrTumbon = dec.AddrTumbon,        
-                     AddrAmphoe = dec.AddrAmphoe,        
-                     AddrProvince = dec.AddrProvince,      
-                     AddrPostCode = dec.AddrPostCode,      
-                     DepartmentID = dec.DepartmentID,      
-                     PositionID = dec.PositionID,        
-                     JobStartDate = dec.JobStartDate,      
-                     ResignDate = dec.ResignDate,        
+                     Username =  userInfo.Username,               
+                     EmpCode = userInfo.EmpCode,            
+                     AuthenType = userInfo.AuthenType,
+                     FirstName = userInfo.FirstName,          
+                     LastName = userInfo.LastName,           
+                     NickName = userInfo.NickName,          
+                     Gender = userInfo.Gender,             
+                     Mobile = userInfo.Mobile,             
+                     Tel= userInfo.Tel,                   
+                     Email = userInfo.Email,              
+                    MaritalStatus = userInfo.MaritalStatus,    
+                     CitizenId = userInfo.CitizenId,        
+                    BookBankNumber = userInfo.BookBankNumber,   
+                     AddrCountry = userInfo.AddrCountry,      
+                    AddrNo  = userInfo.AddrNo,            
+                     AddrMoo = userInfo.AddrMoo,            
+                     AddrTumbon = userInfo.AddrTumbon,        
+                     AddrAmphoe = userInfo.AddrAmphoe,        
+                     AddrProvince = userInfo.AddrProvince,      
+                     AddrPostCode = userInfo.AddrPostCode,      
+                     DepartmentID = userInfo.DepartmentID,      
+                     PositionID = userInfo.PositionID,        
+                     JobStartDate = userInfo.JobStartDate,      
+                     ResignDate = userInfo.ResignDate,        
                     IsActive = true,                 
                     
                 };
@@ -90,12 +90,12 @@ namespace AssetMM.Controllers.API
         public HttpResponseMessage GetPostcode(string country)
         {
             // Initialise
-            List<Addr_District> dis = new List<Addr_District>();
+            List<Addr_District> districts = new List<Addr_District>();
 
             using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
-                dis = db.Addr_District.Where(m => m.CountryID == country).DistinctBy(item => item.PostCode).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, dis);
+                districts = db.Addr_District.Where(m => m.CountryID == country).DistinctBy(item => item.PostCode).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, districts);
                 return response;
             }
         }
@@ -158,9 +158,9 @@ namespace AssetMM.Controllers.API
             {
                 permissions = db.UserPermissions.Where(m => m.Username == username).ToList();
 
-                foreach (var users in permissions)
+                foreach (var permission in permissions)
                 {
-                    menu = db.UserMenus.Where(m => m.MenuID == users.MenuID).ToList();
+                    menu = db.UserMenus.Where(m => m.MenuID == permission.MenuID).ToList();
                     menuList.AddRange(menu);
                 }
                    

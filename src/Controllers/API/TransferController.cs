@@ -15,12 +15,12 @@ namespace AssetMM.Controllers.API
         [HttpGet, Route("GetAll")]
         public HttpResponseMessage GetAll()
         {
-            List<ZProdHead> m = new List<ZProdHead>();
+            List<ZProdHead> heads = new List<ZProdHead>();
 
             using (var dbItem = new Models.AssetMM())
             {
-                m = dbItem.ZProdHeads.OrderByDescending(x => x.ID).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, m);
+                heads = dbItem.ZProdHeads.OrderByDescending(x => x.ID).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, heads);
 
                 return response;
             }
@@ -29,12 +29,12 @@ namespace AssetMM.Controllers.API
         [HttpGet, Route("GetHistory")]
         public HttpResponseMessage GetHistory()
         {
-            List<ZProdLine> m = new List<ZProdLine>();
+            List<ZProdLine> lines = new List<ZProdLine>();
 
             using (var dbItem = new Models.AssetMM())
             {
-                m = dbItem.ZProdLines.OrderByDescending(x => x.ID).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, m);
+                lines = dbItem.ZProdLines.OrderByDescending(x => x.ID).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, lines);
 
                 return response;
             }
@@ -43,12 +43,12 @@ namespace AssetMM.Controllers.API
         [Route("getid"),HttpGet]
         public HttpResponseMessage getid(string id)
         {
-            List<ZProdHead> m = new List<ZProdHead>();
+            List<ZProdHead> heads = new List<ZProdHead>();
 
             using (var dbItem = new Models.AssetMM())
             {
-                m = dbItem.ZProdHeads.Where(x => x.ProdID == id).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, m);
+                heads = dbItem.ZProdHeads.Where(x => x.ProdID == id).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, heads);
 
                 return response;
             }
@@ -57,12 +57,12 @@ namespace AssetMM.Controllers.API
         [Route("getLineID"), HttpGet]
         public HttpResponseMessage getLineID(string id)
         {
-            List<ZProdLine> m = new List<ZProdLine>();
+            List<ZProdLine> lines = new List<ZProdLine>();
 
             using (var dbItem = new Models.AssetMM())
             {
-                m = dbItem.ZProdLines.Where(x => x.ProdID == id).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, m);
+                lines = dbItem.ZProdLines.Where(x => x.ProdID == id).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, lines);
 
                 return response;
             }
@@ -70,20 +70,20 @@ namespace AssetMM.Controllers.API
 
         [Route("create")]
         [HttpPost]
-        public IHttpActionResult PostNewAsset(ZProdHead asset)
+        public IHttpActionResult PostNewTransfer(ZProdHead transfer)
         {
             if (!ModelState.IsValid)
                 return BadRequest("Not a valid model");
 
             using (var dbItem = new Models.AssetMM())
             {
-                ZProdHead m = new ZProdHead
+                ZProdHead head = new ZProdHead
                 {
-                    ProdID = asset.ProdID,
-                    CompanyID = asset.CompanyID,
-                    CostCenter = asset.CostCenter,
-                    ProdDate = asset.ProdDate,
-                    DocumentInfo = asset.DocumentInfo,
+                    ProdID = transfer.ProdID,
+                    CompanyID = transfer.CompanyID,
+                    CostCenter = transfer.CostCenter,
+                    ProdDate = transfer.ProdDate,
+                    DocumentInfo = transfer.DocumentInfo,
                     CreatedBy = "User",
                     CreatedDate = DateTime.Now,
                     IsActive = true,
@@ -100,7 +100,7 @@ namespace AssetMM.Controllers.API
                     IsHold = false
                 };
 
-                dbItem.ZProdHeads.AddOrUpdate(m);
+                dbItem.ZProdHeads.AddOrUpdate(head);
                 dbItem.SaveChanges();
             }
 
@@ -112,10 +112,10 @@ namespace AssetMM.Controllers.API
         {
             using (var dbItem = new Models.AssetMM())
             {
-                var m = dbItem.ZProdHeads.Find(id);
-                if (m == null)
+                var head = dbItem.ZProdHeads.Find(id);
+                if (head == null)
                     return NotFound();
-                dbItem.ZProdHeads.Remove(m);
+                dbItem.ZProdHeads.Remove(head);
                 dbItem.SaveChanges();
             }
             return Ok();
@@ -125,53 +125,53 @@ namespace AssetMM.Controllers.API
         public HttpResponseMessage GetLine(string loid)
         {
 
-            List<AssetHeader> m = new List<AssetHeader>();
+            List<AssetHeader> assets = new List<AssetHeader>();
 
             using (var dbItem = new Models.AssetMM())
             {
-                m = dbItem.AssetHeaders.Where(x => x.CompanyID == loid).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, m);
+                assets = dbItem.AssetHeaders.Where(x => x.CompanyID == loid).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, assets);
 
                 return response;
             }
         }
 
         [HttpPost, Route("transferLine")]
-        public IHttpActionResult PosttransferLine(ZProdLine asset)
+        public IHttpActionResult PostTransferLine(ZProdLine transferLine)
         {
             if (!ModelState.IsValid)
                 return BadRequest("Not a valid model");
 
             using (var dbItem = new Models.AssetMM())
             {
-                ZProdLine m = new ZProdLine
+                ZProdLine line = new ZProdLine
                 {
-                    ProdID = asset.ProdID,
+                    ProdID = transferLine.ProdID,
                     RefLineNum = 0,
                     Sort = 99,
-                    CompanyID = asset.CompanyID,
-                    DocTypeID = asset.DocTypeID,
-                    ProdDate = asset.ProdDate,
+                    CompanyID = transferLine.CompanyID,
+                    DocTypeID = transferLine.DocTypeID,
+                    ProdDate = transferLine.ProdDate,
                     ProdIDRef = "NULL",
-                    ItemID = asset.ItemID,
-                    ItemName = asset.ItemName,
-                    ItemTypeID = asset.ItemTypeID,
-                    ItemCateID = asset.ItemCateID,
+                    ItemID = transferLine.ItemID,
+                    ItemName = transferLine.ItemName,
+                    ItemTypeID = transferLine.ItemTypeID,
+                    ItemCateID = transferLine.ItemCateID,
                     ItemGroupID = "NULL",
                     ItemAccGroup = "NULL",
                     AssignToUser = "NULL",
                     ReasonCode = "NULL",
-                    CostCenter = asset.CostCenter,
+                    CostCenter = transferLine.CostCenter,
                     VarianCode = "NULL",
                     Name2 = "NULL",
                     ProdStartDate = DateTime.Now,
                     ProdEndDate = DateTime.Now,
                     Weight = 0,
                     WUnit = "NULL",
-                    QtyOrder = asset.QtyOrder,
+                    QtyOrder = transferLine.QtyOrder,
                     QtyFinish = 0,
                     Unit = "NULL",
-                    Packaging = asset.Packaging,
+                    Packaging = transferLine.Packaging,
                     LocID = "NULL",
                     SubLocID = "NULL",
                     LotNo = "NULL",
@@ -191,7 +191,7 @@ namespace AssetMM.Controllers.API
                     PrintLabelPerUnitQty = 0
                 };
 
-                dbItem.ZProdLines.AddOrUpdate(m);
+                dbItem.ZProdLines.AddOrUpdate(line);
                 dbItem.SaveChanges();
             }
 
@@ -208,11 +208,11 @@ namespace AssetMM.Controllers.API
 
                 using (var dbItem = new Models.AssetMM())
                 {
-                    var m = dbItem.AssetHeaders.FirstOrDefault(item => item.ID == asset.ID);
-                    if (m == null)
+                    var storedAsset = dbItem.AssetHeaders.FirstOrDefault(item => item.ID == asset.ID);
+                    if (storedAsset == null)
                         return NotFound();
-                    m.CompanyID = asset.CompanyID;
-                    dbItem.AssetHeaders.AddOrUpdate(m);
+                    storedAsset.CompanyID = asset.CompanyID;
+                    dbItem.AssetHeaders.AddOrUpdate(storedAsset);
                     dbItem.SaveChanges();
                 }
             }
@@ -232,13 +232,13 @@ namespace AssetMM.Controllers.API
             }    
             using (var dbItem = new Models.AssetMM())
             {
-                AssetHeader m = dbItem.AssetHeaders.Find(asset.ID);
-                if (m == null)
+                AssetHeader storedAsset = dbItem.AssetHeaders.Find(asset.ID);
+                if (storedAsset == null)
                     return NotFound();
-                m.ItemID = asset.ItemID;
-                m.NameTH = asset.NameTH;
-                m.CompanyID = asset.CompanyID;
-                dbItem.AssetHeaders.AddOrUpdate(m);
+                storedAsset.ItemID = asset.ItemID;
+                storedAsset.NameTH = asset.NameTH;
+                storedAsset.CompanyID = asset.CompanyID;
+                dbItem.AssetHeaders.AddOrUpdate(storedAsset);
                 dbItem.SaveChanges();
             }
             return Ok();

@@ -28,17 +28,12 @@ namespace AssetMM.Controllers.API
         [HttpGet]
         public HttpResponseMessage GetUsername(string id)
         {
-            List<UserInfo> userrs = new List<UserInfo>();
-            AssetMM.Models.AssetMM db = new Models.AssetMM();
-            try
+            List<UserInfo> users = new List<UserInfo>();
+            using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
-                userrs = db.UserInfoes.Where(m => m.Username == id).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, userrs);
+                users = db.UserInfoes.Where(m => m.Username == id).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, users);
                 return response;
-            }
-            finally
-            {
-                db.Dispose();
             }
         }
 
@@ -57,7 +52,7 @@ namespace AssetMM.Controllers.API
 
         [HttpPost]
         [Route("NewGroup")]
-        public IHttpActionResult NewGroup(UserGroupInfo asset)
+        public IHttpActionResult NewGroup(UserGroupInfo group)
         {
             if (!ModelState.IsValid)
                 return BadRequest("Not a valid model");
@@ -65,17 +60,17 @@ namespace AssetMM.Controllers.API
             using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
 
-                UserGroupInfo ug = new UserGroupInfo
+                UserGroupInfo userGroup = new UserGroupInfo
                 {
-                    UserGroupID = asset.UserGroupID,
-                    GroupName = asset.GroupName,
-                    Sort = asset.Sort,
+                    UserGroupID = group.UserGroupID,
+                    GroupName = group.GroupName,
+                    Sort = group.Sort,
                     CreatedBy = "Admin",
                     CreatedDate = DateTime.Now,
                     IsActive = true
                 };
 
-                db.UserGroupInfoes.AddOrUpdate(ug);
+                db.UserGroupInfoes.AddOrUpdate(userGroup);
                 db.SaveChanges();
             }
 
@@ -87,10 +82,10 @@ namespace AssetMM.Controllers.API
         {
             using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
-                UserGroupInfo ug = db.UserGroupInfoes.Find(id);
-                if (ug == null)
+                UserGroupInfo userGroup = db.UserGroupInfoes.Find(id);
+                if (userGroup == null)
                     return NotFound();
-                db.UserGroupInfoes.Remove(ug);
+                db.UserGroupInfoes.Remove(userGroup);
                 db.SaveChanges();
             }
 
@@ -102,17 +97,12 @@ namespace AssetMM.Controllers.API
         public HttpResponseMessage GetUserGroupId(string id)
         {
             List<UserGroupInfo> usergroups = new List<UserGroupInfo>();
-            AssetMM.Models.AssetMM db = new Models.AssetMM();
-            try
+            using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
                 
                 usergroups = db.UserGroupInfoes.Where(m => m.UserGroupID == id).ToList();
                 var response = Request.CreateResponse(HttpStatusCode.OK, usergroups);
                 return response;
-            }
-            finally
-            {
-                db.Dispose();
             }
         }
 
@@ -134,17 +124,12 @@ namespace AssetMM.Controllers.API
         public HttpResponseMessage GetLocationid(string comid)
         {
             List<CompanyInfo> loc = new List<CompanyInfo>();
-            AssetMM.Models.AssetMM db = new Models.AssetMM();
-            try
+            using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
 
                 loc = db.CompanyInfoes.Where(m => m.CompanyID == comid).ToList();
                 var response = Request.CreateResponse(HttpStatusCode.OK, loc);
                 return response;
-            }
-            finally
-            {
-                db.Dispose();
             }
         }
 
@@ -152,24 +137,19 @@ namespace AssetMM.Controllers.API
         [HttpGet]
         public HttpResponseMessage GetEditLocation(string id)
         {
-            List<CompanyInfo> usergroups = new List<CompanyInfo>();
-            AssetMM.Models.AssetMM db = new Models.AssetMM();
-            try
+            List<CompanyInfo> locations = new List<CompanyInfo>();
+            using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
 
-                usergroups = db.CompanyInfoes.Where(m => m.CompanyID == id).ToList();
-                var response = Request.CreateResponse(HttpStatusCode.OK, usergroups);
+                locations = db.CompanyInfoes.Where(m => m.CompanyID == id).ToList();
+                var response = Request.CreateResponse(HttpStatusCode.OK, locations);
                 return response;
-            }
-            finally
-            {
-                db.Dispose();
             }
         }
 
         [Route("NewLocation")]
         [HttpPost]
-        public IHttpActionResult NewLocation(CompanyInfo asset)
+        public IHttpActionResult NewLocation(CompanyInfo location)
         {
             if (!ModelState.IsValid)
                 return BadRequest("Not a valid model");
@@ -177,16 +157,16 @@ namespace AssetMM.Controllers.API
             using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
 
-                CompanyInfo ug = new CompanyInfo
+                CompanyInfo company = new CompanyInfo
                 {
-                    CompanyID = asset.CompanyID,
+                    CompanyID = location.CompanyID,
                     GroupCode = "null",
                     ComCode = "null",
                     BrnCode = "null",
                     ParentID = "null",
                     ShortCode = "null",
-                    TypeID = asset.TypeID,
-                    Name1 = asset.Name1,
+                    TypeID = location.TypeID,
+                    Name1 = location.Name1,
                     Name2 = "null",
                     TaxID = "null",
                     AddrFull = "null",
@@ -210,7 +190,7 @@ namespace AssetMM.Controllers.API
                     IsActive = true
                 };
 
-                db.CompanyInfoes.AddOrUpdate(ug);
+                db.CompanyInfoes.AddOrUpdate(company);
                 db.SaveChanges();
             }
 
@@ -223,10 +203,10 @@ namespace AssetMM.Controllers.API
         {
             using (AssetMM.Models.AssetMM db = new Models.AssetMM())
             {
-                CompanyInfo ug = db.CompanyInfoes.Find(id);
-                if (ug == null)
+                CompanyInfo location = db.CompanyInfoes.Find(id);
+                if (location == null)
                     return NotFound();
-                db.CompanyInfoes.Remove(ug);
+                db.CompanyInfoes.Remove(location);
                 db.SaveChanges();
             }
 

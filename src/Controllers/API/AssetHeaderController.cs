@@ -20,11 +20,9 @@ namespace AssetMM.Controllers.API
         {
 
             var objList = new List<AssetHeader>();
-            var objcomList = new List<CompanyInfo>();
             using (var db = new Models.AssetMM())
             {
                 objList = db.AssetHeaders.OrderByDescending(m => m.ID).ToList();
-                objcomList = db.CompanyInfoes.OrderBy(n => n.CompanyID).ToList();
 
                 var response = Request.CreateResponse(HttpStatusCode.OK, objList);
 
@@ -166,12 +164,12 @@ namespace AssetMM.Controllers.API
         public HttpResponseMessage GetAllLocation()
         {
 
-            var objcomList = new List<CompanyInfo>();
+            var locations = new List<CompanyInfo>();
             using (var db = new Models.AssetMM())
             {
-                objcomList = db.CompanyInfoes.OrderBy(m => m.ParentID).ToList();
+                locations = db.CompanyInfoes.OrderBy(m => m.ParentID).ToList();
 
-                var response = Request.CreateResponse(HttpStatusCode.OK, objcomList);
+                var response = Request.CreateResponse(HttpStatusCode.OK, locations);
 
                 return response;
             }
@@ -187,13 +185,13 @@ namespace AssetMM.Controllers.API
         {
 
            
-            var objcomList = new List<UserInfo>();
+            var owners = new List<UserInfo>();
             using (var db = new Models.AssetMM())
             {
                 
-                objcomList = db.UserInfoes.OrderBy(m => m.Username).ToList();
+                owners = db.UserInfoes.OrderBy(m => m.Username).ToList();
                 
-                var response = Request.CreateResponse(HttpStatusCode.OK, objcomList);
+                var response = Request.CreateResponse(HttpStatusCode.OK, owners);
 
                 return response;
             }
@@ -208,13 +206,13 @@ namespace AssetMM.Controllers.API
         {
 
            
-            var objcomList = new List<UserInfo>();
+            var owners = new List<UserInfo>();
             using (var db = new Models.AssetMM())
             {
                 
-                objcomList = db.UserInfoes.Where(m => m.Username == id).ToList();
+                owners = db.UserInfoes.Where(m => m.Username == id).ToList();
 
-                var response = Request.CreateResponse(HttpStatusCode.OK, objcomList);
+                var response = Request.CreateResponse(HttpStatusCode.OK, owners);
 
                 return response;
             }
@@ -282,7 +280,7 @@ namespace AssetMM.Controllers.API
 
             using (var db = new Models.AssetMM())
             {
-                var ahvm = new AssetHeaderViewModel();
+                var viewModel = new AssetHeaderViewModel();
 
 
                 objList = db.AssetHeaders.OrderByDescending(m => m.CreatedDate).ToList();
@@ -291,8 +289,8 @@ namespace AssetMM.Controllers.API
                 {
 
 
-                   ahvm = ToViewModelName(model);
-                   objmodelList.Add(ahvm);
+                   viewModel = ToViewModelName(model);
+                   objmodelList.Add(viewModel);
 
                 }
 
@@ -307,9 +305,9 @@ namespace AssetMM.Controllers.API
         {
            
           
-            var objcompany = new List<CompanyInfo>();
-            var objCost = new List<CompanyInfo>();
-            var objOwner = new List<UserInfo>();
+            var companies = new List<CompanyInfo>();
+            var costCenters = new List<CompanyInfo>();
+            var owners = new List<UserInfo>();
 
             AssetHeaderViewModel viewmodel = new AssetHeaderViewModel()
             {
@@ -364,29 +362,23 @@ namespace AssetMM.Controllers.API
                 ModifiedDate = model.ModifiedDate,
                 IsActive = model.IsActive
             };
-            objcompany = new List<CompanyInfo>();
-
-            objCost = new List<CompanyInfo>();
-
-            objOwner = new List<UserInfo>();
-            
             using (var db = new Models.AssetMM())
             {
-                objcompany = db.CompanyInfoes.Where(m => m.CompanyID == model.CompanyID).ToList();
-                objCost = db.CompanyInfoes.Where(m => m.ParentID == model.CostCenter).ToList();
-                objOwner = db.UserInfoes.Where(m => m.Username == model.OwnerID).ToList();
+                companies = db.CompanyInfoes.Where(m => m.CompanyID == model.CompanyID).ToList();
+                costCenters = db.CompanyInfoes.Where(m => m.ParentID == model.CostCenter).ToList();
+                owners = db.UserInfoes.Where(m => m.Username == model.OwnerID).ToList();
 
-                    if (objcompany.Count != 0)
+                    if (companies.Count != 0)
                     {
-                        viewmodel.CompanyName = objcompany[0].Name1.ToString();
+                        viewmodel.CompanyName = companies[0].Name1.ToString();
                     }
-                    if (objCost.Count != 0)
+                    if (costCenters.Count != 0)
                     {
-                        viewmodel.CostCenter = objCost[0].Name1.ToString();
+                        viewmodel.CostCenter = costCenters[0].Name1.ToString();
                     }
-                    if (objOwner.Count != 0)
+                    if (owners.Count != 0)
                     {
-                        viewmodel.OwnerName = objOwner[0].FullName.ToString();
+                        viewmodel.OwnerName = owners[0].FullName.ToString();
                     }
 
             }

@@ -53,34 +53,34 @@ namespace AssetMM.Mapper
             d.Source = model.Source;
             d.IsActive = model.IsActive;
 
-            List<CompanyInfo> list1 = new List<CompanyInfo>();
-            List<CompanyInfo> list2 = new List<CompanyInfo>();
+            List<CompanyInfo> companies = new List<CompanyInfo>();
+            List<CompanyInfo> costCenters = new List<CompanyInfo>();
             using (Models.AssetMM db = new Models.AssetMM())
             {
                 /////////////////////////////////////CompanyID
-                list1 = db.CompanyInfoes
+                companies = db.CompanyInfoes
                     .Where(m => m.CompanyID == model.CompanyID).ToList();
 
                 // Cost-center names are matched on ParentID, not on CompanyID, so the name shown
                 // is that of the first company record whose parent is this cost center.
-                list2 = db.CompanyInfoes
+                costCenters = db.CompanyInfoes
                     .Where(m => m.ParentID == model.CostCenter).ToList();
 
 
                 // When no company row matches, CompanyID keeps the raw code copied above, so the
                 // field may hold either a code or a name.
-                if (list1.Count != 0)
+                if (companies.Count != 0)
                 {
                     //ดึงชื่อกลับมาแสดง
-                    d.CompanyID = list1[0].Name1.ToString();
+                    d.CompanyID = companies[0].Name1.ToString();
                 }
 
                 // Same fallback as for the company: an unmatched cost center stays as the original
                 // code.
-                if (list2.Count != 0)
+                if (costCenters.Count != 0)
                 {
                     //ดึงชื่อกลับมาแสดง
-                    d.CostCenter = list2[0].Name1.ToString();
+                    d.CostCenter = costCenters[0].Name1.ToString();
                 }
 
             }
